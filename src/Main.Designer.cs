@@ -68,6 +68,13 @@ namespace MyViewer
         private ToolStripMenuItem 全国ランキングToolStripMenuItem;
         private ToolStripMenuItem 全国ランキングへToolStripMenuItem;
         private ToolStripMenuItem ランキングの継続ToolStripMenuItem;
+        private ToolStripMenuItem wEBToolStripMenuItem;
+        private ToolStripMenuItem wEB全データ取り込みToolStripMenuItem;
+        private ToolStripMenuItem wEB一部データ取り込みToolStripMenuItem;
+        private ToolStripMenuItem 全データ転送ToolStripMenuItem;
+        private ToolStripMenuItem 一部データ転送ToolStripMenuItem;
+        private ToolStripMenuItem wEBアプリへToolStripMenuItem;
+        private ToolStripMenuItem xMLファイル読み込みToolStripMenuItem;
 
         private void InitializeComponent()
         {
@@ -103,6 +110,13 @@ namespace MyViewer
             this.全国ランキングToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.全国ランキングへToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ランキングの継続ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wEBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wEB全データ取り込みToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wEB一部データ取り込みToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.全データ転送ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.一部データ転送ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wEBアプリへToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.xMLファイル読み込みToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.設定ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.何回目ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ヘルプToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -312,6 +326,7 @@ namespace MyViewer
             this.走行データ一覧ToolStripMenuItem,
             this.通過宿リストToolStripMenuItem,
             this.全国ランキングToolStripMenuItem,
+            this.wEBToolStripMenuItem,
             this.設定ToolStripMenuItem,
             this.ヘルプToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
@@ -357,10 +372,58 @@ namespace MyViewer
             this.ランキングの継続ToolStripMenuItem.Text = "チケットの購入";
             this.ランキングの継続ToolStripMenuItem.Click += new System.EventHandler(this.vectorのHPへToolStripMenuItem_Click);
             // 
+            // wEBToolStripMenuItem
+            // 
+            this.wEBToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.wEB全データ取り込みToolStripMenuItem,
+            this.wEB一部データ取り込みToolStripMenuItem,
+            this.全データ転送ToolStripMenuItem,
+            this.一部データ転送ToolStripMenuItem,
+            this.wEBアプリへToolStripMenuItem});
+            this.wEBToolStripMenuItem.Name = "wEBToolStripMenuItem";
+            this.wEBToolStripMenuItem.Size = new System.Drawing.Size(44, 22);
+            this.wEBToolStripMenuItem.Text = "WEB";
+            // 
+            // wEB全データ取り込みToolStripMenuItem
+            // 
+            this.wEB全データ取り込みToolStripMenuItem.Name = "wEB全データ取り込みToolStripMenuItem";
+            this.wEB全データ取り込みToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
+            this.wEB全データ取り込みToolStripMenuItem.Text = "WEB全データ取り込み";
+            this.wEB全データ取り込みToolStripMenuItem.Click += new System.EventHandler(this.wEB全データ取り込みToolStripMenuItem_Click);
+            // 
+            // wEB一部データ取り込みToolStripMenuItem
+            // 
+            this.wEB一部データ取り込みToolStripMenuItem.Name = "wEB一部データ取り込みToolStripMenuItem";
+            this.wEB一部データ取り込みToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
+            this.wEB一部データ取り込みToolStripMenuItem.Text = "WEB一部データ取り込み";
+            this.wEB一部データ取り込みToolStripMenuItem.Click += new System.EventHandler(this.wEB一部データ取り込みToolStripMenuItem_Click);
+            // 
+            // 全データ転送ToolStripMenuItem
+            // 
+            this.全データ転送ToolStripMenuItem.Name = "全データ転送ToolStripMenuItem";
+            this.全データ転送ToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
+            this.全データ転送ToolStripMenuItem.Text = "全データ転送";
+            this.全データ転送ToolStripMenuItem.Click += new System.EventHandler(this.全データ転送ToolStripMenuItem_Click);
+            // 
+            // 一部データ転送ToolStripMenuItem
+            // 
+            this.一部データ転送ToolStripMenuItem.Name = "一部データ転送ToolStripMenuItem";
+            this.一部データ転送ToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
+            this.一部データ転送ToolStripMenuItem.Text = "一部データ転送";
+            this.一部データ転送ToolStripMenuItem.Click += new System.EventHandler(this.一部データ転送ToolStripMenuItem_Click);
+            // 
+            // wEBアプリへToolStripMenuItem
+            // 
+            this.wEBアプリへToolStripMenuItem.Name = "wEBアプリへToolStripMenuItem";
+            this.wEBアプリへToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
+            this.wEBアプリへToolStripMenuItem.Text = "WEBアプリへ";
+            this.wEBアプリへToolStripMenuItem.Click += new System.EventHandler(this.wEBアプリへToolStripMenuItem_Click);
+            // 
             // 設定ToolStripMenuItem
             // 
             this.設定ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.何回目ToolStripMenuItem});
+            this.何回目ToolStripMenuItem,
+            this.xMLファイル読み込みToolStripMenuItem});
             this.設定ToolStripMenuItem.Name = "設定ToolStripMenuItem";
             this.設定ToolStripMenuItem.Size = new System.Drawing.Size(44, 22);
             this.設定ToolStripMenuItem.Text = "設定";
@@ -371,6 +434,13 @@ namespace MyViewer
             this.何回目ToolStripMenuItem.Size = new System.Drawing.Size(118, 22);
             this.何回目ToolStripMenuItem.Text = "何回目?";
             this.何回目ToolStripMenuItem.Click += new System.EventHandler(this.何回目ToolStripMenuItem_Click);
+            // 
+            // xMLファイル読み込みToolStripMenuItem
+            // 
+            this.xMLファイル読み込みToolStripMenuItem.Name = "xMLファイル読み込みToolStripMenuItem";
+            this.xMLファイル読み込みToolStripMenuItem.Size = new System.Drawing.Size(184, 22);
+            this.xMLファイル読み込みToolStripMenuItem.Text = "XMLファイル読み込み";
+            this.xMLファイル読み込みToolStripMenuItem.Click += new System.EventHandler(this.xMLファイル読み込みToolStripMenuItem_Click);
             // 
             // ヘルプToolStripMenuItem
             // 

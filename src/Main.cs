@@ -158,7 +158,9 @@ namespace MyViewer
             else
             {
                 this.labelLast.Text = "走行データなし";
+                totalMain = 0;
                 dstfrm = 0;
+                dayfrm = 0;
             }
 
             // With no data the total stays 0, so the full 523.4 km is shown as remaining.
@@ -1104,13 +1106,23 @@ namespace MyViewer
 
         private void アイコン変更ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            openFileDialog1.FileName = "";
+            openFileDialog1.Filter = "ｱｲｺﾝﾌｧｲﾙ(*.ico)|*.ico";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                this.Icon = new Icon(openFileDialog1.FileName);
+                iconpath = openFileDialog1.FileName;
+            }
         }
 
         private void 位置変更ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Loc frm = new Loc();
             frm.yoko = this.Left;
-            frm.ShowDialog();
+            if (frm.ShowDialog() == DialogResult.OK)
+            {
+                this.Left = frm.yoko;
+            }
         }
 
         /// <summary>
