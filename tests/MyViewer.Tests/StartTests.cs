@@ -22,11 +22,7 @@ public class StartTests
         string dir = Ui.NewDir();
         Main m = Ui.Start(dir);
         string rnkid = Ui.Settings(m)["rnkid"].ToString();
-        Ui.Menu(m, "何回目ToolStripMenuItem", f =>
-        {
-            Ui.Get<System.Windows.Forms.NumericUpDown>(f, "numericUpDown1").Value = 3;
-            Ui.Click(f, "OK");
-        });
+        Ui.Menu(m, "何回目ToolStripMenuItem", Ui.Number(3));
         Ui.Enter(m, "12.5", new DateTime(2026, 4, 1), "雨");
         Ui.Menu(m, "終了ToolStripMenuItem");
 

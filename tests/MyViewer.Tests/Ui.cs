@@ -116,7 +116,8 @@ static class Ui
         }
         else if (answers.Count > 0)
         {
-            answers.Dequeue()(top);
+            // Answered after this tick returns, since an answer may open a dialog in its turn.
+            top.BeginInvoke(answers.Dequeue(), top);
         }
     }
 
@@ -146,6 +147,16 @@ static class Ui
                 }
             }
             Click(f, f.Text == "Open" ? "Open" : "Save");
+        };
+    }
+
+    /// <summary>Answers Loc with the number.</summary>
+    public static Action<Form> Number(int value)
+    {
+        return f =>
+        {
+            Get<NumericUpDown>(f, "numericUpDown1").Value = value;
+            Click(f, "OK");
         };
     }
 
