@@ -6,9 +6,10 @@ using Xunit;
 public class DatalistTests
 {
     [Fact]
-    public void EditingAndDeletingInTheRunListChangeMainsDisplay()
+    public void EditingAndDeletingInTheRunListChangeMainsDisplayAndAreSaved()
     {
-        Main m = Ui.Start(Ui.NewDir());
+        string dir = Ui.NewDir();
+        Main m = Ui.Start(dir);
         Ui.Enter(m, "10", new DateTime(2026, 5, 1));
         Ui.Enter(m, "5", new DateTime(2026, 5, 2));
         string total = null;
@@ -25,6 +26,10 @@ public class DatalistTests
         Assert.StartsWith("日本橋から 7.0 km地点", Ui.Text(m, "labelNow"));
         Assert.Equal(true, m.tblTr.Rows[0]["delflg"]);
         Assert.Equal(2, m.tblTr.Rows.Count);
+        m.Close();
+
+        m = Ui.Start(dir);
+        Assert.StartsWith("日本橋から 7.0 km地点", Ui.Text(m, "labelNow"));
         m.Close();
     }
 
@@ -45,11 +50,12 @@ public class DatalistTests
     }
 
     [Fact]
-    public void PositionChangeMovesTheWindow()
+    public void PositionChangeMovesTheWindowAndItIsStoredAtClose()
     {
         Main m = Ui.Start(Ui.NewDir());
         Ui.Menu(m, "位置変更ToolStripMenuItem", Ui.Number(123));
         Assert.Equal(123, m.Left);
         m.Close();
+        Assert.Equal(123L, Ui.Settings(m)["stx"]);
     }
 }
