@@ -37,7 +37,7 @@ namespace MyViewer
         private void buttonOK_Click(object sender, EventArgs e)
         {
             double distance;
-            if (!double.TryParse(this.textBoxDst.Text, out distance) || distance <= 0)
+            if (!double.TryParse(this.textBoxDst.Text, out distance) || !(distance > 0))
             {
                 MessageBox.Show("距離は 0 より大きい数字で入力してください", "エラー");
                 return;
