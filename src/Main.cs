@@ -241,7 +241,12 @@ namespace MyViewer
             }
 
                     Bitmap bmpPicture = new Bitmap(this.pictureBox1.Width, this.pictureBox1.Height);
+                    Image oldImage = this.pictureBox1.Image;
                     this.pictureBox1.Image = bmpPicture;
+                    if (oldImage != null)
+                    {
+                        oldImage.Dispose();
+                    }
 
                     Graphics grp1 = Graphics.FromImage(this.pictureBox1.Image);
                     Color mark1c = System.Drawing.Color.Red;
@@ -287,6 +292,8 @@ namespace MyViewer
                         grp1.DrawString("現在地", this.Font, mark1s, tmpRect);
                     }
 
+                    mark1p.Dispose();
+                    mark1s.Dispose();
                     grp1.Dispose();
                     this.pictureBox1.Refresh();
         }
@@ -539,7 +546,7 @@ namespace MyViewer
                 else if (this.dspkind == 1)
                 {
                     Random rtmp = new Random();
-                    rtmp.Next(0, picList.Count);
+                    picno = rtmp.Next(0, picList.Count);
 
                 }
                 else
@@ -1051,6 +1058,7 @@ namespace MyViewer
                         Image tmpImage = Image.FromFile(tmpstrp);
                         int h = tmpImage.Height;
                         int w = tmpImage.Width;
+                        tmpImage.Dispose();
                         double itih = (double)w / (double)h;
                         int w1 = this.pictureBox1.Width;
                         int h1 = this.pictureBox1.Height;
@@ -1144,12 +1152,14 @@ namespace MyViewer
 
                     DataSet ds = new DataSet();
 
-                    StreamReader reader =
-                        new StreamReader(filename, System.Text.Encoding.UTF8);
-                    XmlReaderSettings settings = new XmlReaderSettings();
-                    settings.DtdProcessing = DtdProcessing.Ignore;
-                    settings.XmlResolver = null;
-                    ds.ReadXml(XmlReader.Create(reader, settings));
+                    using (StreamReader reader =
+                        new StreamReader(filename, System.Text.Encoding.UTF8))
+                    {
+                        XmlReaderSettings settings = new XmlReaderSettings();
+                        settings.DtdProcessing = DtdProcessing.Ignore;
+                        settings.XmlResolver = null;
+                        ds.ReadXml(XmlReader.Create(reader, settings));
+                    }
 
                     int totalRecords = ds.Tables[0].Rows.Count;
                     int cntr = 0;
@@ -1259,12 +1269,14 @@ namespace MyViewer
 
                     DataSet ds = new DataSet();
                    
-                    StreamReader reader =
-                        new StreamReader(filename, System.Text.Encoding.UTF8);
-                    XmlReaderSettings settings = new XmlReaderSettings();
-                    settings.DtdProcessing = DtdProcessing.Ignore;
-                    settings.XmlResolver = null;
-                    ds.ReadXml(XmlReader.Create(reader, settings));
+                    using (StreamReader reader =
+                        new StreamReader(filename, System.Text.Encoding.UTF8))
+                    {
+                        XmlReaderSettings settings = new XmlReaderSettings();
+                        settings.DtdProcessing = DtdProcessing.Ignore;
+                        settings.XmlResolver = null;
+                        ds.ReadXml(XmlReader.Create(reader, settings));
+                    }
 
                     int totalRecords = ds.Tables[0].Rows.Count;
                     int cntr = 0;
