@@ -95,10 +95,8 @@ namespace MyViewer
 
             string tmpstr3 = ".mdb" + ";Jet OLEDB:Database Password=";
 
-            string yomikomi = "";
-            yomikomi = "";
-            strcn1 = tmpstr + yomikomi + tmpstr3;
-            strcn2 = tmpstr2 + yomikomi + tmpstr3;
+            strcn1 = tmpstr + tmpstr3;
+            strcn2 = tmpstr2 + tmpstr3;
 
         }
 
@@ -306,8 +304,7 @@ namespace MyViewer
         {
             int li = (int)Math.Floor(dst / 3.9273);
             int ri = (int)Math.Floor((dst - li * 3.9273) / 0.10909);
-            string tmpStr = string.Format("{0:0}里 {1:0}町", li, ri);
-            return tmpStr;
+            return string.Format("{0:0}里 {1:0}町", li, ri);
         }
         /// <summary>
         /// Collects image files by extension, case-insensitively, optionally including subfolders.
@@ -456,10 +453,6 @@ namespace MyViewer
                 // Count is added before the modulo because C# % keeps the sign of a negative
                 // operand. With picno 0 and 5 pictures this gives (−1 + 5) % 5 = 4.
                 picno = ((picno - 1) + picList.Count) % picList.Count;
-                if (this.dspkind==2)
-                {
-                    int dspno = dspList[picno];
-                }
                 dspPic();
             }
         }
@@ -468,10 +461,6 @@ namespace MyViewer
             if (picList.Count > 1)
             {
                 picno = (picno + 1) % picList.Count;
-                if(this.dspkind==2)
-                {
-                    int dspno = dspList[picno];
-                }
                 dspPic();
             }
         }
@@ -483,11 +472,9 @@ namespace MyViewer
         /// </summary>
         private void checkSyuku(double thisd,double total)
         {
-            double total2 = 0;
-            total2 = total;
             // The new position is capped at KYOTO, so an overshooting entry still ends at the
             // goal. For example, 520.0 + 5.0 becomes 523.4.
-            double tutdst = thisd + total2;
+            double tutdst = thisd + total;
             if (tutdst + 0.0001 > KYOTO)
             {
                 tutdst = KYOTO;
@@ -552,7 +539,6 @@ namespace MyViewer
                 else
                 {
                     picno = (picno + 1) % picList.Count;
-                    int dspno = dspList[picno];
                 }
                 dspPic();
                 SScnt = 0;
@@ -717,7 +703,6 @@ namespace MyViewer
             OleDbCommand cmd = new OleDbCommand("select * from tblPswd", cn);
             rs = cmd.ExecuteReader();
             int fct = rs.FieldCount;
-            string bumonstr = rs.GetName(fct - 1);
 
             cn.Close();
 
@@ -833,9 +818,7 @@ namespace MyViewer
                 dr.EndEdit();
             }
 
-            Size tempS;
             DataRow wdr = this.tblPswd.Rows[0];
-        tempS=new Size (this.Width,this.Height);
 
             this.round = Convert.ToInt32(wdr["round"]);
             
