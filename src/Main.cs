@@ -227,7 +227,7 @@ namespace MyViewer
             // At the goal there is no point beyond, so the dot sits on the last point instead of
             // interpolating. For example, points at 10 km (x=100) and 20 km (x=200) with a total
             // of 12.5 km give x = 100 + 100 × 2.5/10 = 125.
-            if (total < 523.3999)
+            if (total < KYOTO - 0.0001)
             {
                 posxx = posX + (int)Math.Round((posX2 - posX) * (total - dst1) / (dst2 - dst1));
                 posyy = posY + (int)Math.Round((posY2 - posY) * (total - dst1) / (dst2 - dst1));
@@ -263,28 +263,28 @@ namespace MyViewer
                     // label box inside the image near the edges.
                     if (posxx > this.pictureBox1.Width * 4 / 5)
                     {
-                        RectangleF tmpRect = new RectangleF((float)(posxx - 90), (float)(posyy - 25), 42.0f, 14.0f);
+                        RectangleF tmpRect = new RectangleF(posxx - 90, posyy - 25, 42.0f, 14.0f);
                         grp1.DrawLine(mark1p, posxx - 50, posyy - 20, posxx - 2, posyy - 2);
                         grp1.FillRectangle(Brushes.White, tmpRect);
                         grp1.DrawString("現在地", this.Font, mark1s, tmpRect);
                     }
                     else if (posxx > pictureBox1.Width / 2)
                     {
-                        RectangleF tmpRect = new RectangleF((float)(posxx - 32), (float)(posyy - 44), 42.0f, 14.0f);
+                        RectangleF tmpRect = new RectangleF(posxx - 32, posyy - 44, 42.0f, 14.0f);
                         grp1.DrawLine(mark1p, posxx - 2, posyy - 2, posxx - 20, posyy - 30);
                         grp1.FillRectangle(Brushes.White, tmpRect);
                         grp1.DrawString("現在地", this.Font, mark1s, tmpRect);
                     }
                     else if (posxx > pictureBox1.Width / 8)
                     {
-                        RectangleF tmpRect = new RectangleF((float)(posxx - 52), (float)(posyy - 74), 42.0f, 14.0f);
+                        RectangleF tmpRect = new RectangleF(posxx - 52, posyy - 74, 42.0f, 14.0f);
                         grp1.DrawLine(mark1p, posxx - 2, posyy - 2, posxx - 20, posyy - 60);
                         grp1.FillRectangle(Brushes.White, tmpRect);
                         grp1.DrawString("現在地", this.Font, mark1s, tmpRect);
                     }
                     else
                     {
-                        RectangleF tmpRect = new RectangleF((float)(posxx + 22), (float)(posyy - 74), 42.0f, 14.0f);
+                        RectangleF tmpRect = new RectangleF(posxx + 22, posyy - 74, 42.0f, 14.0f);
                         grp1.DrawLine(mark1p, posxx + 2, posyy - 2, posxx + 20, posyy - 60);
                         grp1.FillRectangle(Brushes.White, tmpRect);
                         grp1.DrawString("現在地", this.Font, mark1s, tmpRect);
@@ -1042,17 +1042,17 @@ namespace MyViewer
                         int h = tmpImage.Height;
                         int w = tmpImage.Width;
                         tmpImage.Dispose();
-                        double itih = (double)w / (double)h;
+                        double itih = (double)w / h;
                         int w1 = this.pictureBox1.Width;
                         int h1 = this.pictureBox1.Height;
-                        double hw1 = (double)w1 / (double)h1;
+                        double hw1 = (double)w1 / h1;
                         if (itih >= hw1)
                         {
-                            this.Height = (int)(((double)w1)  / itih)+6;
+                            this.Height = (int)(w1 / itih)+6;
                         }
                         else
                         {
-                            this.Width = (int)(((double)h1 * itih))+6;
+                            this.Width = (int)(h1 * itih)+6;
                         }
                         this.pictureBox1.Size = new Size(this.Width-6, this.Height-6);
                         
