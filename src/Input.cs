@@ -7,7 +7,7 @@ namespace MyViewer
 {
     public partial class Input : Form
     {
-        internal Main frmSub;
+        internal Main frmMain;
         internal Font Ft;
         internal int round = 1;
         internal double ret;
@@ -42,7 +42,7 @@ namespace MyViewer
                 MessageBox.Show("距離は 0 より大きい数字で入力してください", "エラー");
                 return;
             }
-            System.Data.DataView listAll = new System.Data.DataView(frmSub.tblTr,
+            System.Data.DataView listAll = new System.Data.DataView(frmMain.tblTr,
                 "", "ID DESC",
                 System.Data.DataViewRowState.CurrentRows);
             long ID;
@@ -54,7 +54,7 @@ namespace MyViewer
             {
                 ID = Convert.ToInt64(listAll[0]["ID"]) + 1;
             }
-            DataRow newr = frmSub.tblTr.NewRow();
+            DataRow newr = frmMain.tblTr.NewRow();
             newr["ID"] = ID;
             newr["rdate"] = this.dateTimePicker1.Value.Date;
             newr["distance"] = distance;
@@ -63,7 +63,7 @@ namespace MyViewer
             newr["upflg"] = false;
             newr["delflg"] = false;
             newr["round"] = this.round;
-            frmSub.tblTr.Rows.Add(newr);
+            frmMain.tblTr.Rows.Add(newr);
 
             ret = distance;
             this.DialogResult = DialogResult.OK;

@@ -465,8 +465,8 @@ namespace MyViewer
             this.buttonDinput.TabIndex = 2;
             this.buttonDinput.Text = "走行データ入力";
             this.buttonDinput.UseVisualStyleBackColor = true;
-            this.buttonDinput.Click += new System.EventHandler(this.buttonSS_Click);
-            this.buttonDinput.KeyDown += new System.Windows.Forms.KeyEventHandler(this.buttonNxt_KeyDown);
+            this.buttonDinput.Click += new System.EventHandler(this.buttonDinput_Click);
+            this.buttonDinput.KeyDown += new System.Windows.Forms.KeyEventHandler(this.buttonDinput_KeyDown);
             // 
             // labelLast
             // 

@@ -495,11 +495,11 @@ namespace MyViewer
             }
         }
 
-        private void buttonSS_Click(object sender, EventArgs e)
+        private void buttonDinput_Click(object sender, EventArgs e)
         {
 
             Input frmInput = new Input(1);
-            frmInput.frmSub = this;
+            frmInput.frmMain = this;
             frmInput.Ft = this.Font;
             frmInput.round = this.round;
             if (frmInput.ShowDialog() == DialogResult.OK)
@@ -574,10 +574,10 @@ namespace MyViewer
             }
             else if (e.KeyCode == Keys.S)
             {
-                this.buttonSS_Click(sender, null);
+                this.buttonDinput_Click(sender, null);
             }
         }
-        private void buttonNxt_KeyDown(object sender, KeyEventArgs e)
+        private void buttonDinput_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.X)
             {
@@ -589,7 +589,7 @@ namespace MyViewer
             }
             else if (e.KeyCode == Keys.S)
             {
-                this.buttonSS_Click(sender, null);
+                this.buttonDinput_Click(sender, null);
             }
         }
 
@@ -637,13 +637,13 @@ namespace MyViewer
             dr["iconname"] = iconpath;
 
             dr.EndEdit();
-            SaveItem_Click();
+            SaveTables();
         }
         /// <summary>
         /// Validate first commits any pending edit in a bound control, so it reaches the DataTables
         /// before the adapters write.
         /// </summary>
-        private void SaveItem_Click()
+        private void SaveTables()
         {
             this.Validate();
 
@@ -1008,7 +1008,7 @@ namespace MyViewer
 
         private void スライドショーToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.buttonSS_Click(sender, e);
+            this.buttonDinput_Click(sender, e);
         }
 
 
