@@ -9,7 +9,7 @@ namespace MyViewer
         internal Main frmMain;
         internal int round = 1;
         internal double KYOTO = 523.4;
-        System.Data.DataView dilymLst;
+        System.Data.DataView dailyLst;
 
         public Datalist()
         {
@@ -23,10 +23,10 @@ namespace MyViewer
         /// </summary>
         private void Datalist_Load(object sender, EventArgs e)
         {
-            dilymLst = new System.Data.DataView(frmMain.tblTr, "delflg=false AND round=" +
+            dailyLst = new System.Data.DataView(frmMain.tblTr, "delflg=false AND round=" +
                 this.round.ToString(), "rdate ASC,ID ASC",
                 System.Data.DataViewRowState.CurrentRows);
-            this.dataGridView1.DataSource = dilymLst;
+            this.dataGridView1.DataSource = dailyLst;
             this.Text = string.Format("走行データ一覧 ({0}回目)", this.round);
         }
 
@@ -35,12 +35,12 @@ namespace MyViewer
         /// </summary>
         private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (e.ColumnIndex == this.ColumnTotal.Index && e.RowIndex < dilymLst.Count)
+            if (e.ColumnIndex == this.ColumnTotal.Index && e.RowIndex < dailyLst.Count)
             {
                 double total = 0;
                 for (int i = 0; i <= e.RowIndex; i++)
                 {
-                    total += Convert.ToDouble(dilymLst[i]["distance"]);
+                    total += Convert.ToDouble(dailyLst[i]["distance"]);
                 }
                 if (total + 0.0001 > KYOTO)
                 {
@@ -59,7 +59,7 @@ namespace MyViewer
         {
             if (this.dataGridView1.CurrentRow != null)
             {
-                DataRowView drv = dilymLst[this.dataGridView1.CurrentRow.Index];
+                DataRowView drv = dailyLst[this.dataGridView1.CurrentRow.Index];
                 drv.BeginEdit();
                 drv["delflg"] = true;
                 drv.EndEdit();
@@ -70,7 +70,7 @@ namespace MyViewer
         {
             this.Validate();
             this.dataGridView1.EndEdit();
-            this.BindingContext[dilymLst].EndCurrentEdit();
+            this.BindingContext[dailyLst].EndCurrentEdit();
         }
     }
 }

@@ -39,12 +39,12 @@ namespace MyViewer
         {
             if (this.listView1.SelectedIndices.Count > 0)
             {
-                int kkk = this.listView1.SelectedIndices[0];
+                int place = this.listView1.SelectedIndices[0];
                 if (frmMain.dspkind == 2)
                 {
-                    kkk = frmMain.dspList.IndexOf(kkk);
+                    place = frmMain.dspList.IndexOf(place);
                 }
-                frmMain.picNo = kkk;
+                frmMain.picNo = place;
             }
         }
     }

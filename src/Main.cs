@@ -115,7 +115,7 @@ namespace MyViewer
         /// </summary>
         private void dspPic()
         {
-            System.Data.DataView dilymLst = new System.Data.DataView(this.tblTr, "delflg=false AND round=" +
+            System.Data.DataView dailyLst = new System.Data.DataView(this.tblTr, "delflg=false AND round=" +
                 this.round.ToString(), "rdate ASC,ID ASC",
                 System.Data.DataViewRowState.CurrentRows);
 
@@ -124,20 +124,20 @@ namespace MyViewer
             DateTime date2 = DateTime.Today.Date;
 
             double total = 0;
-            if (dilymLst.Count > 0)
+            if (dailyLst.Count > 0)
             {
-                for (int i = 0; i < dilymLst.Count; i++)
+                for (int i = 0; i < dailyLst.Count; i++)
                 {
                     if (i == 0)
                     {
-                        date1 = Convert.ToDateTime(dilymLst[i]["rdate"]);
+                        date1 = Convert.ToDateTime(dailyLst[i]["rdate"]);
                     }
-                    if (i == dilymLst.Count - 1)
+                    if (i == dailyLst.Count - 1)
                     {
-                        date2 = Convert.ToDateTime(dilymLst[i]["rdate"]);
+                        date2 = Convert.ToDateTime(dailyLst[i]["rdate"]);
                     }
 
-                    total += Convert.ToDouble(dilymLst[i]["distance"]);
+                    total += Convert.ToDouble(dailyLst[i]["distance"]);
                 }
                 // The 0.0001 tolerance absorbs floating error in the summed distances, and the
                 // total is capped at the route length.
@@ -303,8 +303,8 @@ namespace MyViewer
         private string CalcRi(double dst)
         {
             int li = (int)Math.Floor(dst / 3.9273);
-            int ri = (int)Math.Floor((dst - li * 3.9273) / 0.10909);
-            return string.Format("{0:0}里 {1:0}町", li, ri);
+            int cho = (int)Math.Floor((dst - li * 3.9273) / 0.10909);
+            return string.Format("{0:0}里 {1:0}町", li, cho);
         }
         /// <summary>
         /// Collects image files by extension, case-insensitively, optionally including subfolders.
@@ -338,7 +338,7 @@ namespace MyViewer
                 }
                 string[] files = System.IO.Directory.GetFiles(folderNow, "*.*", so);
                 int ctFls= files.Length;
-                int kkk = 0;
+                int picCount = 0;
                 string fileStr;
                 string extstr;
                 for (int i = 0; i < ctFls; i++)
@@ -351,10 +351,10 @@ namespace MyViewer
                         )
                         {
                         picList.Add(fileStr);
-                        kkk++;
+                        picCount++;
                     }
                 }
-                Nall = kkk;
+                Nall = picCount;
                 SortpicLst();
                 if (this.dspkind == 2)
                 {
@@ -474,22 +474,22 @@ namespace MyViewer
         {
             // The new position is capped at KYOTO, so an overshooting entry still ends at the
             // goal. For example, 520.0 + 5.0 becomes 523.4.
-            double tutdst = thisd + total;
-            if (tutdst + 0.0001 > KYOTO)
+            double newTotal = thisd + total;
+            if (newTotal + 0.0001 > KYOTO)
             {
-                tutdst = KYOTO;
+                newTotal = KYOTO;
             }
-            this.dstfrm = tutdst;
+            this.dstfrm = newTotal;
             double before = Math.Round(total, 1);
-            double now = Math.Round(tutdst, 1);
-            System.Data.DataView dilymLst = new System.Data.DataView(this.mstK,
+            double now = Math.Round(newTotal, 1);
+            System.Data.DataView syukuLst = new System.Data.DataView(this.mstK,
                 "distance>0.0001+" + before.ToString() + " AND distance< 0.0001+" + now.ToString() + " AND kind=2",
                 "distance ASC",
                 System.Data.DataViewRowState.CurrentRows);
-            for (int i = 0; i < dilymLst.Count; i++)
+            for (int i = 0; i < syukuLst.Count; i++)
             {
-                MessageBox.Show(dilymLst[i]["title"].ToString() + " に到着しました");
-                SyukuInfo infDisp = new SyukuInfo(Convert.ToInt32(dilymLst[i]["ID"]));
+                MessageBox.Show(syukuLst[i]["title"].ToString() + " に到着しました");
+                SyukuInfo infDisp = new SyukuInfo(Convert.ToInt32(syukuLst[i]["ID"]));
                 infDisp.frmM = this;
                 infDisp.ShowDialog();
             }
@@ -1028,31 +1028,30 @@ namespace MyViewer
             {
                 try
                 {
-                    int kkk = picno;
+                    int picIndex = picno;
                     if (this.dspkind == 2)
                     {
                         // In shuffled mode, picno indexes dspList, which holds the actual index
                         // into picList.
-                        kkk = this.dspList[picno];
+                        picIndex = this.dspList[picno];
                     }
-                    if (System.IO.File.Exists(picList[kkk]))
+                    if (System.IO.File.Exists(picList[picIndex]))
                     {
-                        string tmpstrp = this.picList[kkk];
-                        Image tmpImage = Image.FromFile(tmpstrp);
+                        Image tmpImage = Image.FromFile(this.picList[picIndex]);
                         int h = tmpImage.Height;
                         int w = tmpImage.Width;
                         tmpImage.Dispose();
-                        double itih = (double)w / h;
+                        double picRatio = (double)w / h;
                         int w1 = this.pictureBox1.Width;
                         int h1 = this.pictureBox1.Height;
-                        double hw1 = (double)w1 / h1;
-                        if (itih >= hw1)
+                        double boxRatio = (double)w1 / h1;
+                        if (picRatio >= boxRatio)
                         {
-                            this.Height = (int)(w1 / itih)+6;
+                            this.Height = (int)(w1 / picRatio)+6;
                         }
                         else
                         {
-                            this.Width = (int)(h1 * itih)+6;
+                            this.Width = (int)(h1 * picRatio)+6;
                         }
                         this.pictureBox1.Size = new Size(this.Width-6, this.Height-6);
                         
@@ -1068,14 +1067,14 @@ namespace MyViewer
 
         private void 枠の色ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DspCol dirform = new DspCol();
-            dirform.frmM = this;
-            dirform.selcol = wakuC.Name;
-            if (dirform.ShowDialog() == DialogResult.OK)
+            DspCol colFrm = new DspCol();
+            colFrm.frmM = this;
+            colFrm.selcol = wakuC.Name;
+            if (colFrm.ShowDialog() == DialogResult.OK)
             {
                 // The colour is kept both by name, for Color.FromName on load, and as ARGB in
                 // colnum.
-                wakuC = Color.FromName(dirform.selcol);
+                wakuC = Color.FromName(colFrm.selcol);
                 this.colnum = this.wakuC.ToArgb();
                 this.BackColor = wakuC;
             }
@@ -1303,16 +1302,16 @@ namespace MyViewer
 
                     if (allflg)//全部選んだらtblTrを消去
                     {
-                        DataView dilymLst2 = new System.Data.DataView(this.tblTr,"round=" +
+                        DataView dailyLst2 = new System.Data.DataView(this.tblTr,"round=" +
                         this.round.ToString(), "ID ASC",
                         System.Data.DataViewRowState.CurrentRows);
-                        int cnRdr = dilymLst2.Count;
+                        int cnRdr = dailyLst2.Count;
                         // Index 0 is deleted every time. A deleted row leaves the CurrentRows
                         // view, so the view shrinks by one each pass. This removes all rows of the
                         // round, including those with delflg set.
                         for (int di = 0; di < cnRdr; di++)
                         {
-                            DataRowView RdrowLst2 = dilymLst2[0];
+                            DataRowView RdrowLst2 = dailyLst2[0];
                             RdrowLst2.BeginEdit();
                             RdrowLst2.Delete();
                             RdrowLst2.EndEdit();
@@ -1433,14 +1432,14 @@ namespace MyViewer
                     string stmt = "";
 
                     stmt = "delflg=false AND round="+this.round.ToString();
-                    DataView dilymLst2 = new System.Data.DataView(this.tblTr,stmt ,"rdate ASC,ID ASC",
+                    DataView dailyLst2 = new System.Data.DataView(this.tblTr,stmt ,"rdate ASC,ID ASC",
                         System.Data.DataViewRowState.CurrentRows);
                     // With no entries, start and end both stay today. The date dialog is then
                     // limited to that single day.
-                    if (dilymLst2.Count > 0)
+                    if (dailyLst2.Count > 0)
                     {
-                        start = Convert.ToDateTime(dilymLst2[0]["rdate"]);
-                        end = Convert.ToDateTime(dilymLst2[dilymLst2.Count - 1]["rdate"]);
+                        start = Convert.ToDateTime(dailyLst2[0]["rdate"]);
+                        end = Convert.ToDateTime(dailyLst2[dailyLst2.Count - 1]["rdate"]);
                     }
 
                     if (!allflg)//全てでない場合日付を入力してもらう
@@ -1475,15 +1474,15 @@ namespace MyViewer
                     {
                        stmt = "delflg=false AND round="+this.round.ToString();
                     }
-                    dilymLst2 = new System.Data.DataView(this.tblTr, stmt, "rdate ASC,ID ASC",
+                    dailyLst2 = new System.Data.DataView(this.tblTr, stmt, "rdate ASC,ID ASC",
                         System.Data.DataViewRowState.CurrentRows);
-                    for (int i = 0; i < dilymLst2.Count; i++)
+                    for (int i = 0; i < dailyLst2.Count; i++)
                     {
                         w.WriteStartElement("trans");
                         w.WriteElementString("date", string.Format("{0:yyyy/MM/dd}",
-                            Convert.ToDateTime(dilymLst2[i]["rdate"])));
-                        w.WriteElementString("distance", string.Format("{0:0.0}", dilymLst2[i]["distance"]));
-                        w.WriteElementString("memo", dilymLst2[i]["mem"].ToString());
+                            Convert.ToDateTime(dailyLst2[i]["rdate"])));
+                        w.WriteElementString("distance", string.Format("{0:0.0}", dailyLst2[i]["distance"]));
+                        w.WriteElementString("memo", dailyLst2[i]["mem"].ToString());
                         w.WriteEndElement();
                     }
                     w.WriteEndElement();

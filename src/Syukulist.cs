@@ -22,7 +22,7 @@ namespace MyViewer
         /// </summary>
         private void Syukulist_Load(object sender, EventArgs e)
         {
-            System.Data.DataView dilymLst = new System.Data.DataView(frmMain.tblTr, "delflg=false AND round=" +
+            System.Data.DataView dailyLst = new System.Data.DataView(frmMain.tblTr, "delflg=false AND round=" +
                 this.round.ToString(), "rdate ASC,ID ASC",
                 System.Data.DataViewRowState.CurrentRows);
             System.Data.DataView syukuLst = new System.Data.DataView(frmMain.mstK, "kind=2",
@@ -32,14 +32,14 @@ namespace MyViewer
             double total = 0;
             int j = 0;
             DateTime date1 = DateTime.Today.Date;
-            for (int i = 0; i < dilymLst.Count; i++)
+            for (int i = 0; i < dailyLst.Count; i++)
             {
-                DateTime dt = Convert.ToDateTime(dilymLst[i]["rdate"]);
+                DateTime dt = Convert.ToDateTime(dailyLst[i]["rdate"]);
                 if (i == 0)
                 {
                     date1 = dt;
                 }
-                total += Convert.ToDouble(dilymLst[i]["distance"]);
+                total += Convert.ToDouble(dailyLst[i]["distance"]);
                 if (total + 0.0001 > KYOTO)
                 {
                     total = KYOTO;
