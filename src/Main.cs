@@ -76,10 +76,10 @@ namespace MyViewer
             this.labelNow.Top = this.Height - 74;
             this.labelNext.Top = this.labelNow.Top + 15;
             this.labelToG.Top = this.labelNow.Top + 15;
-            int tmpfd = this.Width - this.labelNow.Left - 20;
-            if (tmpfd > 0)
+            int labelWidth = this.Width - this.labelNow.Left - 20;
+            if (labelWidth > 0)
             {
-                this.labelNow.Width = tmpfd;
+                this.labelNow.Width = labelWidth;
             }
 
         }
@@ -1429,9 +1429,7 @@ namespace MyViewer
 
                     DateTime start = DateTime.Today.Date;
                     DateTime end = DateTime.Today.Date;
-                    string stmt = "";
-
-                    stmt = "delflg=false AND round="+this.round.ToString();
+                    string stmt = "delflg=false AND round="+this.round.ToString();
                     DataView dailyLst2 = new System.Data.DataView(this.tblTr,stmt ,"rdate ASC,ID ASC",
                         System.Data.DataViewRowState.CurrentRows);
                     // With no entries, start and end both stay today. The date dialog is then
